@@ -7,8 +7,9 @@ namespace DeviceDb {
         [Fact]
         public void DeviceKeepsTypeAndName() {
             DeviceType t = new DeviceType();
-            Assert.Same(t, new Device(t, "cap").type);
-            Assert.Equal("cap", new Device(t, "cap").name);
+            Device d = new Device(t, "cap");
+            Assert.Same(t, d.type);
+            Assert.Equal("cap", d.name);
             Assert.Equal("", new Device(t).name);
         }
 
